@@ -11,14 +11,14 @@ namespace PelleVia.DbConfig.ACS_RS
         /// </summary>
         internal const Int16 IS_TRUE = 1;
         /// <summary>
-        /// Public copy of the internal IS_TRUE; keep both at 1.
+        /// Public copy of the internal IS_TRUE.
         /// </summary>
-        public const Int16 IS_ACTIVE__TRUE = 1;
+        public const Int16 IS_ACTIVE__TRUE = IS_TRUE;
 
         /// <summary>
         /// 0 - False
         /// </summary>
         internal const Int16 IS_FALSE = 0;
-        public const Int16 IS_ACTIVE__FALSE = 0;
+        public const Int16 IS_ACTIVE__FALSE = IS_FALSE;
     }
 }
